@@ -47,9 +47,9 @@ namespace MaskedInputTest
             {
                 return 0;
             }
-            string prevouis = this.TextValue.Substring(0, charLoc);
+            string previous = this.TextValue.Substring(0, charLoc);
             // Underscores at either end are dropped, so "_5w" gives 5.
-            string intVal = prevouis.Trim('_');
+            string intVal = previous.Trim('_');
             int wee = -1;
             // When parsing fails, TryParse leaves 0, so "abw" yields 0.
             int.TryParse(intVal, out wee);
