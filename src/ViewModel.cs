@@ -50,13 +50,13 @@ namespace MaskedInputTest
             string previous = this.TextValue.Substring(0, charLoc);
             // Underscores at either end are dropped, so "_5w" gives 5.
             string intVal = previous.Trim('_');
-            int wee = -1;
+            int weeks = -1;
             // When parsing fails, TryParse leaves 0, so "abw" yields 0.
-            int.TryParse(intVal, out wee);
+            int.TryParse(intVal, out weeks);
 
-            if(wee != -1)
+            if(weeks != -1)
             {
-                return wee;
+                return weeks;
             }
             return 0;
                     
